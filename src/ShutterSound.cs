@@ -1,0 +1,17 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+public class ShutterSound : MonoBehaviour
+{
+	[NonSerialized]
+	private static AndroidJavaObject mediaActionSound;
+	
+	private static void PlayShutterSound()
+	{
+		// Created once on first call and reused by every later play through the static field.
+		if (mediaActionSound == null) mediaActionSound = new AndroidJavaObject("android.media.MediaActionSound");
+		int SHUTTER_CLICK = (int)mediaActionSound.GetStatic<uint>("SHUTTER_CLICK");
+		mediaActionSound.Call("play", SHUTTER_CLICK);
+	}
+}
