@@ -12,3 +12,4 @@ Time.deltaTime = 1f / 60;
 for (int i = 0; i < 60; i++) counter.Update();
 MonoBehaviour.print(text.text);
 MonoBehaviour.print(anchor.transform.position);
+ShutterSound.PlayShutterSound();

@@ -7,7 +7,7 @@ public class ShutterSound : MonoBehaviour
 	[NonSerialized]
 	private static AndroidJavaObject mediaActionSound;
 	
-	private static void PlayShutterSound()
+	public static void PlayShutterSound()
 	{
 		// Created once on first call and reused by every later play through the static field.
 		if (mediaActionSound == null) mediaActionSound = new AndroidJavaObject("android.media.MediaActionSound");

@@ -35,6 +35,17 @@ public class ScriptTests
 	}
 
 	[Fact]
+	public void ShutterSoundPlays()
+	{
+		var console = new System.IO.StringWriter();
+		Console.SetOut(console);
+		ShutterSound.PlayShutterSound();
+		ShutterSound.PlayShutterSound();
+		var sound = "android.media.MediaActionSound";
+		Assert.Equal($"new {sound}\n{sound}.play(0)\n{sound}.play(0)\n", console.ToString());
+	}
+
+	[Fact]
 	public void TemplateMarksObject()
 	{
 		var marked = new GameObject().AddComponent<J_EasyJoystickTemplate>();
