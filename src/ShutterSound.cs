@@ -11,7 +11,7 @@ public class ShutterSound : MonoBehaviour
 	{
 		// Created once on first call and reused by every later play through the static field.
 		if (mediaActionSound == null) mediaActionSound = new AndroidJavaObject("android.media.MediaActionSound");
-		int SHUTTER_CLICK = (int)mediaActionSound.GetStatic<uint>("SHUTTER_CLICK");
+		int SHUTTER_CLICK = mediaActionSound.GetStatic<int>("SHUTTER_CLICK");
 		mediaActionSound.Call("play", SHUTTER_CLICK);
 	}
 }

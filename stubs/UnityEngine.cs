@@ -93,7 +93,7 @@ namespace UnityEngine
 		string className;
 
 		public AndroidJavaObject(string className) => Console.WriteLine("new " + (this.className = className));
-		public T GetStatic<T>(string field) => field == "SHUTTER_CLICK" ? (T) Convert.ChangeType(0, typeof(T)) : throw new MissingFieldException(field);
+		public T GetStatic<T>(string field) => field == "SHUTTER_CLICK" ? (T)(object)0 : throw new MissingFieldException(field);
 		public void Call(string method, params object[] args) => Console.WriteLine($"{className}.{method}({string.Join(", ", args)})");
 	}
 }
