@@ -10,7 +10,7 @@ public class FpsCounter : MonoBehaviour
 
 	public virtual void Start()
 	{
-		if (!(bool) GetComponent<GUIText>())
+		if (!GetComponent<GUIText>())
 		{
 			print("FramesPerSecond needs a GUIText component!");
 			enabled = false;
@@ -28,9 +28,9 @@ public class FpsCounter : MonoBehaviour
 		frames += 1;
 		// Fires once updateInterval seconds have run out; e.g. at 0.5 s and 60 fps, about 30
 		// frames are averaged.
-		if (!(timeleft > 0))
+		if (timeleft <= 0)
 		{
-			GetComponent<GUIText>().text = string.Empty + (accum / frames).ToString("f2") + " fps";
+			GetComponent<GUIText>().text = (accum / frames).ToString("f2") + " fps";
 			timeleft = updateInterval;
 			accum = 0;
 			frames = 0;
