@@ -14,13 +14,10 @@ public class ScreenCornerAnchor : MonoBehaviour
 		{
 			transform.position = cam.ScreenToWorldPoint(new Vector3(0, 0, 8));
 		}
-		else
+		else if (type == 2)
 		{
-			if (type == 2)
-			{
-				transform.position = cam.ScreenToWorldPoint(new Vector3(Screen.width, 0, 8));
-			} 
-		} 
+			transform.position = cam.ScreenToWorldPoint(new Vector3(Screen.width, 0, 8));
+		}
 	}
 	
 	public int type;
