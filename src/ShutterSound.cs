@@ -1,10 +1,8 @@
-using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
 public class ShutterSound : MonoBehaviour
 {
-	[NonSerialized]
 	private static AndroidJavaObject mediaActionSound;
 	
 	public static void PlayShutterSound()
